@@ -1,0 +1,26 @@
+public class ByteFlagsHandle : ChildHandle
+{
+	public ByteFlagsHandle() : base(System.IntPtr.Zero, false)
+	{
+	}
+	internal ByteFlagsHandle(System.IntPtr d, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool e) : base(d, e)
+	{
+	}
+	public virtual unsafe ushort FlagsByte1
+	{
+		get
+		{
+			// One byte is widened to ushort, so the range is 0 to 255.
+			return *(byte*)(void*)((System.IntPtr)this.n() + 4);
+		}
+	}
+
+	public virtual unsafe ushort FlagsByte2
+	{
+		get
+		{
+			// Also one byte, from 0 to 255.
+			return *(byte*)(void*)((System.IntPtr)this.n() + 5);
+		}
+	}
+}

@@ -1,0 +1,107 @@
+public class ExtendedPointerHandle : PointerHandle
+{
+	internal ExtendedPointerHandle(System.IntPtr d, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool e) : base(d, e)
+	{
+	}
+	public override unsafe PointerStruct* GetPointerStruct()
+	{
+		// PointerValue moves to f() + 4, while ExtendedPointerValue1 keeps offset 0.
+		return (PointerStruct*)((System.IntPtr)this.f() + 4);
+	}
+
+	public virtual unsafe uint ExtendedPointerValue1
+	{
+		get
+		{
+			return (uint)(*(int*)(void*)this.f());
+		}
+	}
+
+	public virtual unsafe uint ExtendedPointerValue2
+	{
+		get
+		{
+			// Bytes 8 to 31 are not exposed.
+			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 32));
+		}
+	}
+
+	public virtual unsafe uint ExtendedPointerValue3
+	{
+		get
+		{
+			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 36));
+		}
+	}
+
+	public virtual unsafe uint ExtendedPointerValue4
+	{
+		get
+		{
+			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 40));
+		}
+	}
+
+	public virtual unsafe uint ExtendedPointerValue5
+	{
+		get
+		{
+			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 44));
+		}
+	}
+
+	public virtual unsafe uint ExtendedPointerValue6
+	{
+		get
+		{
+			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 48));
+		}
+	}
+
+	public virtual unsafe string ExtendedPointerText1
+	{
+		get
+		{
+			// Texts sit in 20-byte slots from 52 through 151. Each text and its zero byte must end
+			// within its slot.
+			return new string((sbyte*)(void*)((System.IntPtr)this.f() + 52));
+		}
+	}
+
+	public virtual unsafe string ExtendedPointerText2
+	{
+		get
+		{
+			return new string((sbyte*)(void*)((System.IntPtr)this.f() + 72));
+		}
+	}
+
+	public virtual unsafe string ExtendedPointerText3
+	{
+		get
+		{
+			return new string((sbyte*)(void*)((System.IntPtr)this.f() + 92));
+		}
+	}
+
+	public virtual unsafe string ExtendedPointerText4
+	{
+		get
+		{
+			return new string((sbyte*)(void*)((System.IntPtr)this.f() + 112));
+		}
+	}
+
+	public virtual unsafe string ExtendedPointerText5
+	{
+		get
+		{
+			return new string((sbyte*)(void*)((System.IntPtr)this.f() + 132));
+		}
+	}
+
+	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool d)
+	{
+		Module1.d((void*)this.f());
+	}
+}

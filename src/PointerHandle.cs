@@ -1,0 +1,29 @@
+public class PointerHandle : NativeHandleBase
+{
+	internal PointerHandle(System.IntPtr d, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool e) : base(d, e)
+	{
+	}
+	public virtual unsafe PointerStruct* GetPointerStruct()
+	{
+		return (PointerStruct*)this.f();
+	}
+	public virtual unsafe uint PointerValue
+	{
+		// Writes through GetPointerStruct, so in ExtendedPointerHandle the write lands at f() + 4.
+		// Values above int.MaxValue round-trip: 4294967295 is stored as -1 and reads back as
+		// 4294967295.
+		set
+		{
+			*(int*)(void*)this.GetPointerStruct() = (int)value;
+		}
+		get
+		{
+			return (uint)(*(int*)(void*)this.GetPointerStruct());
+		}
+	}
+
+	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool d)
+	{
+		Module1.d((void*)this.f());
+	}
+}

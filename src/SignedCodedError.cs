@@ -1,0 +1,14 @@
+/// <summary>
+/// Passes a signed error to the base reinterpreted as uint, so -1 becomes 0xFFFFFFFF.
+/// </summary>
+public class SignedCodedError : dc
+{
+	public SignedCodedError(int error) : base((uint)error)
+	{
+	
+	}
+
+	public SignedCodedError() 
+    {
+    }
+}
