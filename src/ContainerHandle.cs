@@ -1,5 +1,6 @@
 public partial class ContainerHandle : NodeHandle
 {
+	private NodeHandle a;
 	internal override unsafe NodePointer* GetNodePointer()
 	{
 		// The node layout begins at f() + 4, after ContainerValue1 at 0.

@@ -8,6 +8,10 @@ public unsafe class DerivedHandle : NativeHandleBase
     {
         get { return *(uint*)i(); }
     }
+    protected override void ReleaseHandle(bool mustFree)
+    {
+        Module1.e((void*)i());
+    }
     protected override void ReleaseResources(bool disposing)
     {
         Module1.e((void*)i());

@@ -16,6 +16,8 @@ public partial class NativeRecordHandle : SafeNativeHandle
         {
         }
 
+        unsafe ll* g() { return (ll*)Pointer; }
+
         unsafe public virtual string FirstText 
         {
             

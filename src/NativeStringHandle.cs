@@ -16,6 +16,8 @@ public partial class NativeStringHandle : SafeNativeHandle
         {
         }
 
+        unsafe ik* f() { return (ik*)Pointer; }
+
         unsafe public virtual string SecondText 
         {
             

@@ -2,7 +2,7 @@
 /// Every node offset goes through GetNodePointer, which subclasses override to place this layout
 /// inside a larger record. Offsets are relative to that pointer, not to f().
 /// </summary>
-public class NodeHandle : NativeHandleBase
+public partial class NodeHandle
 {
 	internal NodeHandle(System.IntPtr e, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool g) : base(e, g)
 	{

@@ -3,6 +3,7 @@ using System;
 
 public unsafe class PlainHandle : HandleRoot
 {
+    internal PlainHandle(IntPtr handle, bool ownsHandle) : base(handle, ownsHandle) { }
     public virtual uint _Deleted
     {
         get { return *(uint*)f(); }

@@ -2,7 +2,7 @@
 /// Fields sit at fixed byte offsets from the record start. Moving an offset here needs the same
 /// change in the native layout, or reads land in a neighbouring field.
 /// </summary>
-public class RecordHandle : NativeHandleBase
+public partial class RecordHandle
 {
 	internal RecordHandle(System.IntPtr d, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool e) : base(d, e)
 	{

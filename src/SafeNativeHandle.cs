@@ -3,7 +3,7 @@
  * ReleaseHandle to dispose of what the pointer refers to. SetHandle and ClearHandle are the only
  * places the pointer and the flag change. They keep finalization registration in step with
  * ownership: owned handles stay registered and non-owned ones are suppressed. Dispose goes through
- * Destroy, which calls ReleaseHandle only while the handle owns its memory and then clears it, so
+ * ReleaseResources, which calls ReleaseHandle only while the handle owns its memory and then clears it, so
  * a second Dispose releases nothing.
  */
 using System;
@@ -28,7 +28,7 @@ public abstract class SafeNativeHandle : MarshalByRefObject, IDisposable
     // To destruct the object
     // Arguments:
     // "mustFree" - true if the memory must be freed
-    void Destroy([MarshalAs(UnmanagedType.U1)]bool mustFree) {
+    protected virtual void ReleaseResources([MarshalAs(UnmanagedType.U1)]bool mustFree) {
         // if the memory is owned by this object call the derived class to delete
         if(this.ownsMemory)
             this.ReleaseHandle(mustFree);
@@ -106,7 +106,12 @@ public abstract class SafeNativeHandle : MarshalByRefObject, IDisposable
     // External interface to destruct the object
     public void Dispose() 
     {
-        this.Destroy(true);
+        this.ReleaseResources(true);
+    }
+
+    ~SafeNativeHandle()
+    {
+        this.ReleaseResources(false);
     }
 
     // demarshaler interface to set the unmanaged memory pointer to zero;

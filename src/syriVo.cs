@@ -1,6 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 
+#if EXCLUDED
 #region Class ResourceHandle
 public partial class ResourceHandle : NativeHandleBase
 {
@@ -113,7 +114,7 @@ public partial class ResourceHandle : NativeHandleBase
 	/// </summary>
 	protected unsafe override void ReleaseHandle(Boolean OwnHandle)
 	{
-		NativeModule.perform_delete((void*)GetNativePointer());
+		Module1.e((void*)GetNativePointer());
 	}
 	#endregion
 	#region GenObj.h
@@ -128,10 +129,11 @@ public partial class ResourceHandle : NativeHandleBase
 		// Runs the cleanup now and keeps the garbage collector from running the finalizer a second
 		// time.
 		GC.SuppressFinalize(this);
-		Finalize();
+		FinalizeHandle();
 	}
 }
 #endregion
+#endif
 
 #region Class UnmanagedHandle
 public partial class UnmanagedHandle : NativeHandleBase
@@ -152,13 +154,13 @@ public partial class UnmanagedHandle : NativeHandleBase
 	#region TmcDecl.h
 	protected unsafe override void ReleaseHandle(Boolean OwnHandle)
 	{
-		NativeModule.perform_delete((void*)GetNativePointer());
+		Module1.e((void*)GetNativePointer());
 	}
 	#endregion
 	public void Close()
 	{
 		GC.SuppressFinalize(this);
-		Finalize();
+		FinalizeHandle();
 	}
 }
 #endregion
@@ -182,17 +184,18 @@ public partial class BufferHandle : NativeHandleBase
 	#region TmcDecl.h
 	protected unsafe override void ReleaseHandle(Boolean OwnHandle)
 	{
-		NativeModule.perform_delete((void*)GetNativePointer());
+		Module1.e((void*)GetNativePointer());
 	}
 	#endregion
 	public void Close()
 	{
 		GC.SuppressFinalize(this);
-		Finalize();
+		FinalizeHandle();
 	}
 }
 #endregion
 
+#if EXCLUDED
 #region Class NamedHandle
 public partial class NamedHandle : NativeHandleBase
 {
@@ -209,13 +212,13 @@ public partial class NamedHandle : NativeHandleBase
 	#region TmcDecl.h
 	protected unsafe override void ReleaseHandle(Boolean OwnHandle)
 	{
-		NativeModule.perform_delete((void*)GetNativePointer());
+		Module1.e((void*)GetNativePointer());
 	}
 	#endregion
 	public void Close()
 	{
 		GC.SuppressFinalize(this);
-		Finalize();
+		FinalizeHandle();
 	}
 }
 #endregion
@@ -253,10 +256,11 @@ public partial class StateHandle : NativeHandleBase
 	public void Close()
 	{
 		GC.SuppressFinalize(this);
-		Finalize();
+		FinalizeHandle();
 	}
 }
 #endregion
+#endif
 
 #region Class SurfaceHandle
 public partial class SurfaceHandle : NativeHandleBase
@@ -275,13 +279,13 @@ public partial class SurfaceHandle : NativeHandleBase
 	}
 	protected unsafe override void ReleaseHandle(Boolean OwnHandle)
 	{
-		NativeModule.perform_delete((void*)GetNativePointer());
+		Module1.e((void*)GetNativePointer());
 	}
 	#endregion
 	public void Close()
 	{
 		GC.SuppressFinalize(this);
-		Finalize();
+		FinalizeHandle();
 	}
 }
 #endregion

@@ -63,6 +63,8 @@ public class HandleRoot:
 	{
 		return this.f();
 	}
+	internal new unsafe NativeRecord* f() { return (NativeRecord*)Pointer; }
+	internal unsafe int a(void* block) { return Module1.a(block); }
 	internal HandleRoot(global::System.IntPtr e,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool g):
 		base(e,g)
 	{
@@ -91,6 +93,7 @@ public partial class DataHandle:
 	{
 		return this.f();
 	}
+	internal new unsafe NativeDataBlock* f() { return (NativeDataBlock*)Pointer; }
 	internal DataHandle(global::System.IntPtr e,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool g):
 		base(e,g)
 	{
@@ -121,20 +124,12 @@ public partial class DataHandle:
 		base.ReleaseNow();
 	}
 }
-public class RecordHandle:
+public partial class RecordHandle:
 	HandleRoot
 {
-	internal RecordHandle(global::System.IntPtr e,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool g):
-		base(e,g)
-	{
-	}
 	internal override unsafe NativeRecord* GetPointer()
 	{
 		return ((NativeRecord*)(this.f()));
-	}
-	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool e)
-	{
-		Module1.e(((void*)(this.f())));
 	}
 	public void ReleaseNow()
 	{
@@ -142,20 +137,12 @@ public class RecordHandle:
 		base.ReleaseNow();
 	}
 }
-public class NodeHandle:
+public partial class NodeHandle:
 	HandleRoot
 {
-	internal NodeHandle(global::System.IntPtr e,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool g):
-		base(e,g)
-	{
-	}
 	internal override unsafe NativeRecord* GetPointer()
 	{
 		return ((NativeRecord*)(this.f()));
-	}
-	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool e)
-	{
-		Module1.e(((void*)(this.f())));
 	}
 	public void ReleaseNow()
 	{
@@ -166,6 +153,9 @@ public class NodeHandle:
 public partial class SimpleHandle:
 	NativeHandleBase
 {
+	protected SimpleHandle()
+	{
+	}
 	internal SimpleHandle(global::System.IntPtr d,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool e):
 		base(d,e)
 	{
@@ -230,6 +220,7 @@ public class HandleBase:
 	{
 		return this.f();
 	}
+	internal new unsafe NativeEntry* f() { return (NativeEntry*)Pointer; }
 	public virtual unsafe uint Id
 	{
 		get
@@ -258,6 +249,7 @@ public class HandleCore:
 	{
 		return this.f();
 	}
+	internal new unsafe NativeValue* f() { return (NativeValue*)Pointer; }
 	public virtual unsafe uint Id
 	{
 		get
@@ -279,6 +271,7 @@ public class HandleCore:
 		base.ReleaseNow();
 	}
 }
+#if EXCLUDED
 public partial class CollectionHandle:
 	NativeHandleBase
 {
@@ -403,6 +396,7 @@ public partial class CollectionHandle:
 		base.ReleaseNow();
 	}
 }
+#endif
 public partial class FlaggedHandle:
 	NativeHandleBase
 {
@@ -451,6 +445,7 @@ public partial class CountedHandle:
 		base.ReleaseNow();
 	}
 }
+#if EXCLUDED
 public partial class StatusHandle:
 	NativeHandleBase
 {
@@ -499,9 +494,11 @@ public partial class StatusHandle:
 		base.ReleaseNow();
 	}
 }
+#endif
 public partial class QueueHandle:
 	NativeHandleBase
 {
+	internal unsafe void* ac() { return (void*)Pointer; }
 	internal QueueHandle(global::System.IntPtr i,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool j):
 		base(i,j)
 	{
