@@ -94,7 +94,7 @@ public partial class NodeHandle
 		}
 		set
 		{
-			*(int*)(void*)((System.IntPtr)this.f() + 168) = (int)value;
+			*(int*)(void*)((System.IntPtr)this.GetNodePointer() + 416) = (int)value;
 		}
 	}
 
