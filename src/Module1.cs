@@ -12,7 +12,8 @@ internal static unsafe class Module1
 {
     const int Header = 16;
     const long Below = 0x80000000;
-    static long next = 0x10000000; // the next low address hint on Arm
+    const long Start = 0x10000000;
+    static long next = Start; // the next low address hint on Arm
 
     [DllImport("libc")]
     static extern byte* mmap(void* address, UIntPtr length, int protection, int flags, int fd, IntPtr offset);
@@ -26,6 +27,7 @@ internal static unsafe class Module1
         long length = size + Header;
         bool arm = RuntimeInformation.ProcessArchitecture != Architecture.X64;
         long step = (length + 0xFFFF) & ~0xFFFFL;
+        bool wrapped = false;
         while (true)
         {
             long hint = arm ? Interlocked.Add(ref next, step) - step : 0;
@@ -38,8 +40,14 @@ internal static unsafe class Module1
             }
             if (block != (byte*)-1)
                 munmap(block, (UIntPtr)length);
-            if (!arm || hint + step >= Below)
+            if (!arm || hint + step >= Below && wrapped)
                 throw new OutOfMemoryException();
+            if (hint + step >= Below)
+            {
+                // Past the last hint: start once more from the lowest, where blocks may have been freed.
+                wrapped = true;
+                Interlocked.Exchange(ref next, Start);
+            }
         }
     }
 
