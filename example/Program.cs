@@ -158,7 +158,7 @@ static class Example
         var metadata = (AssemblyMetadataAttribute)typeof(Example).Assembly.GetCustomAttributes(typeof(AssemblyMetadataAttribute), false)[0];
         var client = (AssemblyTypeAttribute)typeof(Example).Assembly.GetCustomAttributes(typeof(AssemblyTypeAttribute), false)[0];
         var label = (LabelAttribute)typeof(Example).GetCustomAttributes(typeof(LabelAttribute), false)[0];
-        var proxy = (ProxyTypeAttribute)typeof(Example).GetField("proxied", (System.Reflection.BindingFlags)40).GetCustomAttributes(typeof(ProxyTypeAttribute), false)[0];
+        var proxy = (ProxyTypeAttribute)typeof(Example).GetField("proxied", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetCustomAttributes(typeof(ProxyTypeAttribute), false)[0];
         Show("14 attributes", metadata.Project, metadata.Target, metadata.Days, metadata.Mfgpath, client.clientType.Name, label.TypeName, proxy.realType.Name);
 
         records.FinalizeHandle();

@@ -40,11 +40,13 @@ internal static unsafe class Module1
             }
             if (block != (byte*)-1)
                 munmap(block, (UIntPtr)length);
-            if (!arm || hint + step >= Below && wrapped)
+            if (!arm)
                 throw new OutOfMemoryException();
             if (hint + step >= Below)
             {
                 // Past the last hint: start once more from the lowest, where blocks may have been freed.
+                if (wrapped)
+                    throw new OutOfMemoryException();
                 wrapped = true;
                 Interlocked.Exchange(ref next, Start);
             }
