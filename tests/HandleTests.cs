@@ -168,15 +168,19 @@ public class HandleTests
         var disposed = Wrap<RecordHandle>(Block(484), true);
         var released = Wrap<NodeHandle>(Block(420), true);
         var closed = Wrap<UnmanagedHandle>(Block(4), true);
+        var closedBuffer = Wrap<BufferHandle>(Block(4), true);
+        var closedSurface = Wrap<SurfaceHandle>(Block(4), true);
         var finalized = Wrap<NativeStringHandle>(Block(8), true);
         Marshal.WriteInt64(finalized.Pointer, 0);
-        var addresses = new SafeNativeHandle[] { disposed, released, closed, finalized }.Select(handle => (long)handle.Pointer).ToArray();
+        var addresses = new SafeNativeHandle[] { disposed, released, closed, closedBuffer, closedSurface, finalized }.Select(handle => (long)handle.Pointer).ToArray();
         disposed.Dispose();
         released.ReleaseNow();
         closed.Close();
+        closedBuffer.Close();
+        closedSurface.Close();
         finalized.FinalizeHandle();
         Assert.All(addresses, address => Assert.False(Mapped(address)));
-        Assert.True(disposed.IsNull && released.IsNull && closed.IsNull && finalized.IsNull);
+        Assert.True(disposed.IsNull && released.IsNull && closed.IsNull && closedBuffer.IsNull && closedSurface.IsNull && finalized.IsNull);
         disposed.Dispose();
     }
 
