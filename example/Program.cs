@@ -6,7 +6,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using System.Text;
 
 [assembly: AssemblyMetadata("Example", "net10.0", "30", "example/")]
 [assembly: AssemblyType(typeof(Example))]
@@ -20,27 +19,11 @@ static class Example
     [ProxyType(typeof(RecordHandle))]
     static SafeNativeHandle proxied;
 
-    // A zeroed block from the module whose int at each offset is n * 1000 + offset, with the
-    // text n@offset written at each of the given offsets.
-    static unsafe IntPtr Block(int size, params int[] texts)
+    // A block whose int at each offset is n * 1000 + offset, with the text n@offset at each of the
+    // given offsets.
+    static IntPtr Block(int size, params int[] texts)
     {
-        IntPtr block = (IntPtr)Module1.u((uint)size);
-        for (int offset = 0; offset + 4 <= size; offset += 4)
-            Marshal.WriteInt32(block, offset, n * 1000 + offset);
-        foreach (int offset in texts)
-        {
-            byte[] text = Encoding.ASCII.GetBytes(n + "@" + offset + "\0");
-            Marshal.Copy(text, 0, block + offset, text.Length);
-        }
-        return block;
-    }
-
-    // A module block holding text as UTF-16, returned as the 32-bit word that points to it.
-    static unsafe int Word(string text)
-    {
-        char* block = (char*)Module1.u((uint)(text.Length * 2 + 2));
-        text.CopyTo(new Span<char>(block, text.Length));
-        return (int)block;
+        return Blocks.Fill(n * 1000, n + "@", size, texts);
     }
 
     static T Wrap<T>(IntPtr block, bool owns) where T : SafeNativeHandle
@@ -114,13 +97,13 @@ static class Example
             Wrap<PrimaryHandle>(Block(4), false)._Deleted, Wrap<SecondaryHandle>(Block(4), false)._Deleted);
 
         var records = Wrap<NativeRecordHandle>(Block(20), true);
-        Marshal.WriteInt32(records.Pointer, 0, Word("first " + n));
-        Marshal.WriteInt32(records.Pointer, 4, Word("second " + n));
+        Marshal.WriteInt32(records.Pointer, 0, Blocks.Word("first " + n));
+        Marshal.WriteInt32(records.Pointer, 4, Blocks.Word("second " + n));
         for (int offset = 8; offset < 20; offset += 4)
             Marshal.WriteInt32(records.Pointer, offset, 0);
         var strings = Wrap<NativeStringHandle>(Block(8), true);
-        Marshal.WriteInt32(strings.Pointer, 0, Word("eins " + n));
-        Marshal.WriteInt32(strings.Pointer, 4, Word("zwei " + n));
+        Marshal.WriteInt32(strings.Pointer, 0, Blocks.Word("eins " + n));
+        Marshal.WriteInt32(strings.Pointer, 4, Blocks.Word("zwei " + n));
         Show("6 string words", records.FirstText, records.SecondText, strings.FirstText, strings.SecondText);
 
         var copy = (RecordHandle)((ICloneable)record).Clone();

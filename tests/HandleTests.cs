@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
-using System.Text;
 using Xunit;
 
 [assembly: AssemblyMetadata("Tests", "net10.0", "30", "tests/")]
@@ -16,24 +15,9 @@ public class HandleTests
 
     // A module block whose int at each offset is 1000 + offset, with the text "t" + offset at
     // each of the given offsets.
-    static unsafe IntPtr Block(int size, params int[] texts)
+    static IntPtr Block(int size, params int[] texts)
     {
-        IntPtr block = (IntPtr)Module1.u((uint)size);
-        for (int offset = 0; offset + 4 <= size; offset += 4)
-            Marshal.WriteInt32(block, offset, 1000 + offset);
-        foreach (int offset in texts)
-        {
-            byte[] text = Encoding.ASCII.GetBytes("t" + offset + "\0");
-            Marshal.Copy(text, 0, block + offset, text.Length);
-        }
-        return block;
-    }
-
-    static unsafe int Word(string text)
-    {
-        char* block = (char*)Module1.u((uint)(text.Length * 2 + 2));
-        text.CopyTo(new Span<char>(block, text.Length));
-        return (int)block;
+        return Blocks.Fill(1000, "t", size, texts);
     }
 
     static T Wrap<T>(IntPtr block, bool owns) where T : SafeNativeHandle
@@ -149,7 +133,7 @@ public class HandleTests
     {
         var records = Wrap<NativeRecordHandle>(Block(20), true);
         var strings = Wrap<NativeStringHandle>(Block(8), true);
-        int[] words = { Word("first"), Word("second"), Word("third"), Word("eins"), Word("zwei") };
+        int[] words = { Blocks.Word("first"), Blocks.Word("second"), Blocks.Word("third"), Blocks.Word("eins"), Blocks.Word("zwei") };
         for (int index = 0; index < 3; index++)
             Marshal.WriteInt32(records.Pointer, index * 4, words[index]);
         Marshal.WriteInt32(records.Pointer, 12, 0);
