@@ -3,7 +3,7 @@ public class ByteFlagsHandle : ChildHandle
 	public ByteFlagsHandle() : base(System.IntPtr.Zero, false)
 	{
 	}
-	internal ByteFlagsHandle(System.IntPtr d, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool e) : base(d, e)
+	internal ByteFlagsHandle(System.IntPtr handle, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle) : base(handle, ownsHandle)
 	{
 	}
 	public virtual unsafe ushort FlagsByte1

@@ -7,7 +7,7 @@ public partial class ContainerHandle : NodeHandle
 		return (NodePointer*)((System.IntPtr)this.f() + 4);
 	}
 
-	internal unsafe ContainerHandle(System.IntPtr e, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool g) : base(e, g)
+	internal unsafe ContainerHandle(System.IntPtr handle, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle) : base(handle, ownsHandle)
 	{
 		bool flag = false;
 		try
@@ -144,7 +144,7 @@ public partial class ContainerHandle : NodeHandle
 		}
 	}
 
-	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool e)
+	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
 		Module1.d((void*)this.f());
 	}

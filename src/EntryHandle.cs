@@ -4,7 +4,7 @@
 /// </summary>
 public class EntryHandle : NativeHandleBase
 {
-	internal EntryHandle(System.IntPtr d, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool e) : base(d, e)
+	internal EntryHandle(System.IntPtr handle, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle) : base(handle, ownsHandle)
 	{
 	}
 	public virtual unsafe uint EntryValue
@@ -146,7 +146,7 @@ public class EntryHandle : NativeHandleBase
 		}
 	}
 
-	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool d)
+	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
 		Module1.d((void*)this.p());
 	}

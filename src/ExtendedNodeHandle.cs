@@ -9,7 +9,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 		return (NodePointer*)((System.IntPtr)this.f() + 8);
 	}
 
-	internal ExtendedNodeHandle(System.IntPtr e, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool g) : base(e, g)
+	internal ExtendedNodeHandle(System.IntPtr handle, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle) : base(handle, ownsHandle)
 	{
 	}
 	/// <summary>
@@ -367,7 +367,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 		}
 	}
 
-	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool e)
+	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
 		// Passes the record start f(), not the node start 8 bytes later.
 		Module1.d((void*)this.f());

@@ -1,6 +1,6 @@
 public class ExtendedStructHandle : StructHandle
 {
-	internal ExtendedStructHandle(System.IntPtr d, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool e) : base(d, e)
+	internal ExtendedStructHandle(System.IntPtr handle, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle) : base(handle, ownsHandle)
 	{
 	}
 	public override unsafe StructPointer* GetStructPointer()
@@ -132,7 +132,7 @@ public class ExtendedStructHandle : StructHandle
 		}
 	}
 
-	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool d)
+	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
 		Module1.d((void*)this.f());
 	}

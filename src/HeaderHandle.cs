@@ -6,7 +6,7 @@ public class HeaderHandle : ChildHandle
 	public HeaderHandle() : base(System.IntPtr.Zero, false)
 	{
 	}
-	internal HeaderHandle(System.IntPtr d, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool e) : base(d, e)
+	internal HeaderHandle(System.IntPtr handle, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle) : base(handle, ownsHandle)
 	{
 	}
 	public virtual unsafe ushort HeaderByte1

@@ -11,8 +11,8 @@ using System.Security.Permissions;
 public partial class NativeRecordHandle : SafeNativeHandle
 {
 
-	internal NativeRecordHandle(IntPtr un, [MarshalAs(UnmanagedType.U1)]bool fOwner)
-        : base(un, fOwner)
+	internal NativeRecordHandle(IntPtr handle, [MarshalAs(UnmanagedType.U1)]bool fOwner)
+        : base(handle, fOwner)
         {
         }
 

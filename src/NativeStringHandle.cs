@@ -11,8 +11,8 @@ using System.Security.Permissions;
 public partial class NativeStringHandle : SafeNativeHandle
 {
 
-    internal NativeStringHandle(IntPtr un, [MarshalAs(UnmanagedType.U1)]bool fOwner)
-        : base(un, fOwner)
+    internal NativeStringHandle(IntPtr handle, [MarshalAs(UnmanagedType.U1)]bool fOwner)
+        : base(handle, fOwner)
         {
         }
 

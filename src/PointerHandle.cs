@@ -1,6 +1,6 @@
 public class PointerHandle : NativeHandleBase
 {
-	internal PointerHandle(System.IntPtr d, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool e) : base(d, e)
+	internal PointerHandle(System.IntPtr handle, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle) : base(handle, ownsHandle)
 	{
 	}
 	public virtual unsafe PointerStruct* GetPointerStruct()
@@ -22,7 +22,7 @@ public class PointerHandle : NativeHandleBase
 		}
 	}
 
-	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool d)
+	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
 		Module1.d((void*)this.f());
 	}

@@ -4,7 +4,7 @@
 /// </summary>
 public class StructHandle : NativeHandleBase
 {
-	internal StructHandle(System.IntPtr d, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool e) : base(d, e)
+	internal StructHandle(System.IntPtr handle, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle) : base(handle, ownsHandle)
 	{
 	}
 	/// <summary>
@@ -225,7 +225,7 @@ public class StructHandle : NativeHandleBase
 		}
 	}
 
-	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool d)
+	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
 		// Passes f(), not GetStructPointer(), so the extended variant still hands over its record
 		// start.

@@ -1,8 +1,8 @@
 public partial class PlainHandle2:
 	NativeHandleBase
 {
-	internal PlainHandle2(global::System.IntPtr d,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool e):
-		base(d,e)
+	internal PlainHandle2(global::System.IntPtr handle,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle):
+		base(handle,ownsHandle)
 	{
 	}
 	public virtual unsafe uint Id
@@ -14,7 +14,7 @@ public partial class PlainHandle2:
 			return ((uint)(*(((int*)(o())))));
 		}
 	}
-	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool d)
+	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
 		// Frees the block that Id reads from, so Id must not be read after release.
 		Module1.e(((void*)(o())));
@@ -32,8 +32,8 @@ public partial class PlainHandle2:
 public partial class SharedHandle:
 	NativeHandleBase
 {
-	internal SharedHandle(global::System.IntPtr d,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool e):
-		base(d,e)
+	internal SharedHandle(global::System.IntPtr handle,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle):
+		base(handle,ownsHandle)
 	{
 	}
 	public virtual unsafe uint Id
@@ -43,7 +43,7 @@ public partial class SharedHandle:
 			return ((uint)(*(((int*)(this.p())))));
 		}
 	}
-	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool d)
+	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
 		Module1.e(((void*)(this.p())));
 	}
@@ -65,8 +65,8 @@ public class HandleRoot:
 	}
 	internal new unsafe NativeRecord* f() { return (NativeRecord*)Pointer; }
 	internal unsafe int a(void* block) { return Module1.a(block); }
-	internal HandleRoot(global::System.IntPtr e,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool g):
-		base(e,g)
+	internal HandleRoot(global::System.IntPtr handle,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle):
+		base(handle,ownsHandle)
 	{
 	}
 	public virtual unsafe uint Id
@@ -76,7 +76,7 @@ public class HandleRoot:
 			return ((uint)(*(((int*)(this.GetPointer())))));
 		}
 	}
-	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool e)
+	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
 		Module1.e(((void*)(this.f())));
 	}
@@ -94,8 +94,8 @@ public partial class DataHandle:
 		return this.f();
 	}
 	internal new unsafe NativeDataBlock* f() { return (NativeDataBlock*)Pointer; }
-	internal DataHandle(global::System.IntPtr e,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool g):
-		base(e,g)
+	internal DataHandle(global::System.IntPtr handle,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle):
+		base(handle,ownsHandle)
 	{
 	}
 	public virtual unsafe uint DataId
@@ -114,7 +114,7 @@ public partial class DataHandle:
 			return this.a(GetDataPointer());
 		}
 	}
-	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool e)
+	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
 		Module1.e(((void*)(this.f())));
 	}
@@ -156,8 +156,8 @@ public partial class SimpleHandle:
 	protected SimpleHandle()
 	{
 	}
-	internal SimpleHandle(global::System.IntPtr d,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool e):
-		base(d,e)
+	internal SimpleHandle(global::System.IntPtr handle,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle):
+		base(handle,ownsHandle)
 	{
 	}
 	public virtual unsafe uint Id
@@ -167,7 +167,7 @@ public partial class SimpleHandle:
 			return ((uint)(*(((int*)(n())))));
 		}
 	}
-	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool d)
+	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
 		Module1.e(((void*)(n())));
 	}
@@ -183,8 +183,8 @@ public class DefaultHandle:
 	public DefaultHandle()
 	{
 	}
-	internal DefaultHandle(global::System.IntPtr d,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool e):
-		base(d,e)
+	internal DefaultHandle(global::System.IntPtr handle,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle):
+		base(handle,ownsHandle)
 	{
 	}
 	public void ReleaseNow()
@@ -199,8 +199,8 @@ public class TypedHandle:
 	public TypedHandle()
 	{
 	}
-	internal TypedHandle(global::System.IntPtr d,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool e):
-		base(d,e)
+	internal TypedHandle(global::System.IntPtr handle,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle):
+		base(handle,ownsHandle)
 	{
 	}
 	public void ReleaseNow()
@@ -212,8 +212,8 @@ public class TypedHandle:
 public class HandleBase:
 	NativeHandleBase
 {
-	internal HandleBase(global::System.IntPtr d,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool e):
-		base(d,e)
+	internal HandleBase(global::System.IntPtr handle,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle):
+		base(handle,ownsHandle)
 	{
 	}
 	public virtual unsafe NativeEntry* GetPointer()
@@ -228,7 +228,7 @@ public class HandleBase:
 			return ((uint)(*(((int*)(this.GetPointer())))));
 		}
 	}
-	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool d)
+	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
 		Module1.e(((void*)(this.f())));
 	}
@@ -241,8 +241,8 @@ public class HandleBase:
 public class HandleCore:
 	NativeHandleBase
 {
-	internal HandleCore(global::System.IntPtr d,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool e):
-		base(d,e)
+	internal HandleCore(global::System.IntPtr handle,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle):
+		base(handle,ownsHandle)
 	{
 	}
 	public virtual unsafe NativeValue* GetPointer()
@@ -261,7 +261,7 @@ public class HandleCore:
 			(*(((int*)(GetPointer())))) = ((int)(value));
 		}
 	}
-	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool d)
+	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
 		Module1.e(((void*)(this.f())));
 	}
@@ -275,8 +275,8 @@ public class HandleCore:
 public partial class CollectionHandle:
 	NativeHandleBase
 {
-	internal CollectionHandle(global::System.IntPtr k,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool l):
-		base(k,l)
+	internal CollectionHandle(global::System.IntPtr handle,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle):
+		base(handle,ownsHandle)
 	{
 		// m becomes true only after every step below finishes. If a step throws, the finally block
 		// releases the native block here, because the caller never receives this object and so
@@ -380,7 +380,7 @@ public partial class CollectionHandle:
 			return ((uint)(*(((int*)(this.v())))));
 		}
 	}
-	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool k)
+	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
 		Module1.e(((void*)(this.v())));
 	}
@@ -400,8 +400,8 @@ public partial class CollectionHandle:
 public partial class FlaggedHandle:
 	NativeHandleBase
 {
-	internal FlaggedHandle(global::System.IntPtr d,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool e):
-		base(d,e)
+	internal FlaggedHandle(global::System.IntPtr handle,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle):
+		base(handle,ownsHandle)
 	{
 	}
 	internal unsafe uint Id
@@ -411,7 +411,7 @@ public partial class FlaggedHandle:
 			return ((uint)(*(((int*)(this.i())))));
 		}
 	}
-	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool d)
+	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
 		Module1.e(((void*)(this.i())));
 	}
@@ -424,8 +424,8 @@ public partial class FlaggedHandle:
 public partial class CountedHandle:
 	NativeHandleBase
 {
-	internal CountedHandle(global::System.IntPtr d,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool e):
-		base(d,e)
+	internal CountedHandle(global::System.IntPtr handle,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle):
+		base(handle,ownsHandle)
 	{
 	}
 	public virtual unsafe uint Id
@@ -435,7 +435,7 @@ public partial class CountedHandle:
 			return ((uint)(*(((int*)(this.i())))));
 		}
 	}
-	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool d)
+	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
 		Module1.e(((void*)(this.i())));
 	}
@@ -499,8 +499,8 @@ public partial class QueueHandle:
 	NativeHandleBase
 {
 	internal unsafe void* ac() { return (void*)Pointer; }
-	internal QueueHandle(global::System.IntPtr i,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool j):
-		base(i,j)
+	internal QueueHandle(global::System.IntPtr handle,[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsHandle):
+		base(handle,ownsHandle)
 	{
 	}
 	internal unsafe uint Id
@@ -510,7 +510,7 @@ public partial class QueueHandle:
 			return ((uint)(*(((int*)(this.ac())))));
 		}
 	}
-	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool i)
+	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
 		Module1.e(((void*)(this.ac())));
 	}
