@@ -11,7 +11,7 @@ public class ByteFlagsHandle : ChildHandle
 		get
 		{
 			// One byte is widened to ushort, so the range is 0 to 255.
-			return *(byte*)(void*)((System.IntPtr)this.n() + 4);
+			return *(byte*)((System.IntPtr)this.n() + 4);
 		}
 	}
 
@@ -20,7 +20,7 @@ public class ByteFlagsHandle : ChildHandle
 		get
 		{
 			// Also one byte, from 0 to 255.
-			return *(byte*)(void*)((System.IntPtr)this.n() + 5);
+			return *(byte*)((System.IntPtr)this.n() + 5);
 		}
 	}
 }

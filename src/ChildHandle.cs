@@ -9,12 +9,12 @@ public class ChildHandle : NativeHandleBase
 		{
 			// For children built by ExtendedStructHandle, this int decides the type. Nonzero
 			// yields HeaderHandle and zero yields ByteFlagsHandle.
-			return (uint)(*(int*)(void*)this.n());
+			return (uint)(*(int*)this.n());
 		}
 	}
 
 	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
-		Module1.d((void*)this.n());
+		Module1.d(this.n());
 	}
 }

@@ -6,7 +6,7 @@ public class ColumnNodeHandle : NodeHandle
 	internal override unsafe NodePointer* GetNodePointer()
 	{
 		// The node layout starts at the record start, as in NodeHandle.
-		return (NodePointer*)(void*)this.f();
+		return (NodePointer*)this.f();
 	}
 
 	public override unsafe uint NodeValue10
@@ -15,12 +15,12 @@ public class ColumnNodeHandle : NodeHandle
 		{
 			// Reads f() + 420, which is 4 bytes past NodeHandle's getter at +416 for the same
 			// start.
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 420));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 420));
 		}
 	}
 
 	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
-		Module1.d((void*)this.f());
+		Module1.d(this.f());
 	}
 }

@@ -45,7 +45,7 @@ public partial class ContainerHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)this.f());
+			return (uint)(*(int*)this.f());
 		}
 	}
 
@@ -55,7 +55,7 @@ public partial class ContainerHandle : NodeHandle
 		{
 			// 424 follows the node's last read field: node offset 416 + 4 = 420, plus the 4-byte
 			// shift.
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 424));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 424));
 		}
 	}
 
@@ -63,7 +63,7 @@ public partial class ContainerHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 480));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 480));
 		}
 	}
 
@@ -71,7 +71,7 @@ public partial class ContainerHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 484));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 484));
 		}
 	}
 
@@ -81,7 +81,7 @@ public partial class ContainerHandle : NodeHandle
 		{
 			// In layout order this sits between ContainerText1 (428 to 459) and ContainerText2 at
 			// 464.
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 460));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 460));
 		}
 	}
 
@@ -90,7 +90,7 @@ public partial class ContainerHandle : NodeHandle
 		get
 		{
 			// 32-byte slot covering 428 to 459.
-			return new string((sbyte*)(void*)((System.IntPtr)this.f() + 428));
+			return new string((sbyte*)((System.IntPtr)this.f() + 428));
 		}
 	}
 
@@ -99,7 +99,7 @@ public partial class ContainerHandle : NodeHandle
 		get
 		{
 			// 16-byte slot covering 464 to 479.
-			return new string((sbyte*)(void*)((System.IntPtr)this.f() + 464));
+			return new string((sbyte*)((System.IntPtr)this.f() + 464));
 		}
 	}
 
@@ -108,7 +108,7 @@ public partial class ContainerHandle : NodeHandle
 		get
 		{
 			// 40-byte slot covering 488 to 527, ending where ContainerValue6 begins.
-			return new string((sbyte*)(void*)((System.IntPtr)this.f() + 488));
+			return new string((sbyte*)((System.IntPtr)this.f() + 488));
 		}
 	}
 
@@ -116,7 +116,7 @@ public partial class ContainerHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 528));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 528));
 		}
 	}
 
@@ -124,7 +124,7 @@ public partial class ContainerHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 532));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 532));
 		}
 	}
 
@@ -132,7 +132,7 @@ public partial class ContainerHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 536));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 536));
 		}
 	}
 
@@ -140,12 +140,12 @@ public partial class ContainerHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 540));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 540));
 		}
 	}
 
 	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
-		Module1.d((void*)this.f());
+		Module1.d(this.f());
 	}
 }

@@ -10,11 +10,11 @@ public unsafe class DerivedHandle : NativeHandleBase
     }
     protected override void ReleaseHandle(bool mustFree)
     {
-        Module1.e((void*)i());
+        Module1.e(i());
     }
     protected override void ReleaseResources(bool disposing)
     {
-        Module1.e((void*)i());
+        Module1.e(i());
     }
     /// <summary>
     /// This hides NativeHandleBase.ReleaseNow. A call through a base reference runs the base

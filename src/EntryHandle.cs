@@ -11,7 +11,7 @@ public class EntryHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)this.p());
+			return (uint)(*(int*)this.p());
 		}
 	}
 
@@ -21,7 +21,7 @@ public class EntryHandle : NativeHandleBase
 		{
 			// The bytes are decoded with the system default ANSI code page, and the read ends at
 			// the first zero byte.
-			return new string((sbyte*)(void*)((System.IntPtr)this.p() + 4));
+			return new string((sbyte*)((System.IntPtr)this.p() + 4));
 		}
 	}
 
@@ -29,7 +29,7 @@ public class EntryHandle : NativeHandleBase
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.p() + 20));
+			return new string((sbyte*)((System.IntPtr)this.p() + 20));
 		}
 	}
 
@@ -37,7 +37,7 @@ public class EntryHandle : NativeHandleBase
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.p() + 36));
+			return new string((sbyte*)((System.IntPtr)this.p() + 36));
 		}
 	}
 
@@ -45,7 +45,7 @@ public class EntryHandle : NativeHandleBase
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.p() + 52));
+			return new string((sbyte*)((System.IntPtr)this.p() + 52));
 		}
 	}
 
@@ -53,7 +53,7 @@ public class EntryHandle : NativeHandleBase
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.p() + 68));
+			return new string((sbyte*)((System.IntPtr)this.p() + 68));
 		}
 	}
 
@@ -61,7 +61,7 @@ public class EntryHandle : NativeHandleBase
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.p() + 84));
+			return new string((sbyte*)((System.IntPtr)this.p() + 84));
 		}
 	}
 
@@ -69,7 +69,7 @@ public class EntryHandle : NativeHandleBase
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.p() + 100));
+			return new string((sbyte*)((System.IntPtr)this.p() + 100));
 		}
 	}
 
@@ -77,7 +77,7 @@ public class EntryHandle : NativeHandleBase
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.p() + 116));
+			return new string((sbyte*)((System.IntPtr)this.p() + 116));
 		}
 	}
 
@@ -85,7 +85,7 @@ public class EntryHandle : NativeHandleBase
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.p() + 132));
+			return new string((sbyte*)((System.IntPtr)this.p() + 132));
 		}
 	}
 
@@ -93,7 +93,7 @@ public class EntryHandle : NativeHandleBase
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.p() + 148));
+			return new string((sbyte*)((System.IntPtr)this.p() + 148));
 		}
 	}
 
@@ -101,7 +101,7 @@ public class EntryHandle : NativeHandleBase
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.p() + 164));
+			return new string((sbyte*)((System.IntPtr)this.p() + 164));
 		}
 	}
 
@@ -109,7 +109,7 @@ public class EntryHandle : NativeHandleBase
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.p() + 180));
+			return new string((sbyte*)((System.IntPtr)this.p() + 180));
 		}
 	}
 
@@ -117,7 +117,7 @@ public class EntryHandle : NativeHandleBase
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.p() + 196));
+			return new string((sbyte*)((System.IntPtr)this.p() + 196));
 		}
 	}
 
@@ -125,7 +125,7 @@ public class EntryHandle : NativeHandleBase
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.p() + 212));
+			return new string((sbyte*)((System.IntPtr)this.p() + 212));
 		}
 	}
 
@@ -134,7 +134,7 @@ public class EntryHandle : NativeHandleBase
 		get
 		{
 			// EntryText14 ends at 227 (212 + 16). Bytes 228 to 483 are skipped.
-			return new string((sbyte*)(void*)((System.IntPtr)this.p() + 484));
+			return new string((sbyte*)((System.IntPtr)this.p() + 484));
 		}
 	}
 
@@ -142,12 +142,12 @@ public class EntryHandle : NativeHandleBase
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.p() + 500));
+			return new string((sbyte*)((System.IntPtr)this.p() + 500));
 		}
 	}
 
 	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
-		Module1.d((void*)this.p());
+		Module1.d(this.p());
 	}
 }

@@ -25,7 +25,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 		get
 		{
 			// ExtendedValue1 and ExtendedValue2 fill the 8 bytes ahead of the node layout.
-			return (uint)(*(int*)(void*)this.GetExtendedPointer());
+			return (uint)(*(int*)this.GetExtendedPointer());
 		}
 	}
 
@@ -33,7 +33,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 4));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 4));
 		}
 	}
 
@@ -43,7 +43,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 		{
 			// Offset 428 is node offset 420 (428 - 8), which is just past the node's highest read
 			// field at 416 + 4.
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 428));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 428));
 		}
 	}
 
@@ -51,7 +51,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 432));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 432));
 		}
 	}
 
@@ -59,7 +59,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 436));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 436));
 		}
 	}
 
@@ -67,7 +67,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 440));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 440));
 		}
 	}
 
@@ -76,7 +76,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 		get
 		{
 			// 80-byte text slot covering 444 to 523. The text must end inside it.
-			return new string((sbyte*)(void*)((System.IntPtr)this.GetExtendedPointer() + 444));
+			return new string((sbyte*)((System.IntPtr)this.GetExtendedPointer() + 444));
 		}
 	}
 
@@ -84,7 +84,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 524));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 524));
 		}
 	}
 
@@ -92,7 +92,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 528));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 528));
 		}
 	}
 
@@ -100,7 +100,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 532));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 532));
 		}
 	}
 
@@ -108,7 +108,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 536));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 536));
 		}
 	}
 
@@ -116,7 +116,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 540));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 540));
 		}
 	}
 
@@ -124,7 +124,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 544));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 544));
 		}
 	}
 
@@ -132,7 +132,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 548));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 548));
 		}
 	}
 
@@ -140,7 +140,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 552));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 552));
 		}
 	}
 
@@ -148,7 +148,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 556));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 556));
 		}
 	}
 
@@ -156,7 +156,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 560));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 560));
 		}
 	}
 
@@ -164,7 +164,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 564));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 564));
 		}
 	}
 
@@ -172,7 +172,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 568));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 568));
 		}
 	}
 
@@ -180,7 +180,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 572));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 572));
 		}
 	}
 
@@ -188,7 +188,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 576));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 576));
 		}
 	}
 
@@ -196,7 +196,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 580));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 580));
 		}
 	}
 
@@ -205,7 +205,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 		get
 		{
 			// 32-byte slot covering 584 to 615.
-			return new string((sbyte*)(void*)((System.IntPtr)this.GetExtendedPointer() + 584));
+			return new string((sbyte*)((System.IntPtr)this.GetExtendedPointer() + 584));
 		}
 	}
 
@@ -213,7 +213,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 616));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 616));
 		}
 	}
 
@@ -222,7 +222,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 		get
 		{
 			// 16-byte slot covering 620 to 635.
-			return new string((sbyte*)(void*)((System.IntPtr)this.GetExtendedPointer() + 620));
+			return new string((sbyte*)((System.IntPtr)this.GetExtendedPointer() + 620));
 		}
 	}
 
@@ -230,7 +230,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 636));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 636));
 		}
 	}
 
@@ -238,7 +238,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 640));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 640));
 		}
 	}
 
@@ -246,7 +246,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 644));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 644));
 		}
 	}
 
@@ -254,7 +254,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 648));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 648));
 		}
 	}
 
@@ -263,7 +263,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 		get
 		{
 			// 40-byte slot covering 652 to 691.
-			return new string((sbyte*)(void*)((System.IntPtr)this.GetExtendedPointer() + 652));
+			return new string((sbyte*)((System.IntPtr)this.GetExtendedPointer() + 652));
 		}
 	}
 
@@ -271,7 +271,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 692));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 692));
 		}
 	}
 
@@ -279,7 +279,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 696));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 696));
 		}
 	}
 
@@ -287,7 +287,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 700));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 700));
 		}
 	}
 
@@ -295,7 +295,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 704));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 704));
 		}
 	}
 
@@ -303,7 +303,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 708));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 708));
 		}
 	}
 
@@ -311,7 +311,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 712));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 712));
 		}
 	}
 
@@ -321,7 +321,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 		{
 			// Bytes 716 to 1183 are not read in order. ExtendedValue37 at 728 is the only field
 			// shown inside that range.
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 1184));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 1184));
 		}
 	}
 
@@ -329,7 +329,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 1188));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 1188));
 		}
 	}
 
@@ -337,7 +337,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 1192));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 1192));
 		}
 	}
 
@@ -345,7 +345,7 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 1196));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 1196));
 		}
 	}
 
@@ -363,13 +363,13 @@ public partial class ExtendedNodeHandle : NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetExtendedPointer() + 728));
+			return (uint)(*(int*)((System.IntPtr)this.GetExtendedPointer() + 728));
 		}
 	}
 
 	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
 		// Passes the record start f(), not the node start 8 bytes later.
-		Module1.d((void*)this.f());
+		Module1.d(this.f());
 	}
 }

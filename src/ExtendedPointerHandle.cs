@@ -13,7 +13,7 @@ public class ExtendedPointerHandle : PointerHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)this.f());
+			return (uint)(*(int*)this.f());
 		}
 	}
 
@@ -22,7 +22,7 @@ public class ExtendedPointerHandle : PointerHandle
 		get
 		{
 			// Bytes 8 to 31 are not exposed.
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 32));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 32));
 		}
 	}
 
@@ -30,7 +30,7 @@ public class ExtendedPointerHandle : PointerHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 36));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 36));
 		}
 	}
 
@@ -38,7 +38,7 @@ public class ExtendedPointerHandle : PointerHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 40));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 40));
 		}
 	}
 
@@ -46,7 +46,7 @@ public class ExtendedPointerHandle : PointerHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 44));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 44));
 		}
 	}
 
@@ -54,7 +54,7 @@ public class ExtendedPointerHandle : PointerHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 48));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 48));
 		}
 	}
 
@@ -64,7 +64,7 @@ public class ExtendedPointerHandle : PointerHandle
 		{
 			// Texts sit in 20-byte slots from 52 through 151. Each text and its zero byte must end
 			// within its slot.
-			return new string((sbyte*)(void*)((System.IntPtr)this.f() + 52));
+			return new string((sbyte*)((System.IntPtr)this.f() + 52));
 		}
 	}
 
@@ -72,7 +72,7 @@ public class ExtendedPointerHandle : PointerHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.f() + 72));
+			return new string((sbyte*)((System.IntPtr)this.f() + 72));
 		}
 	}
 
@@ -80,7 +80,7 @@ public class ExtendedPointerHandle : PointerHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.f() + 92));
+			return new string((sbyte*)((System.IntPtr)this.f() + 92));
 		}
 	}
 
@@ -88,7 +88,7 @@ public class ExtendedPointerHandle : PointerHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.f() + 112));
+			return new string((sbyte*)((System.IntPtr)this.f() + 112));
 		}
 	}
 
@@ -96,12 +96,12 @@ public class ExtendedPointerHandle : PointerHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.f() + 132));
+			return new string((sbyte*)((System.IntPtr)this.f() + 132));
 		}
 	}
 
 	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
-		Module1.d((void*)this.f());
+		Module1.d(this.f());
 	}
 }

@@ -15,7 +15,7 @@ public class ExtendedStructHandle : StructHandle
 		get
 		{
 			// The leading int before the shifted struct.
-			return (uint)(*(int*)(void*)this.f());
+			return (uint)(*(int*)this.f());
 		}
 	}
 
@@ -23,7 +23,7 @@ public class ExtendedStructHandle : StructHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 116));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 116));
 		}
 	}
 
@@ -31,7 +31,7 @@ public class ExtendedStructHandle : StructHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 120));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 120));
 		}
 	}
 
@@ -39,7 +39,7 @@ public class ExtendedStructHandle : StructHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 124));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 124));
 		}
 	}
 
@@ -47,7 +47,7 @@ public class ExtendedStructHandle : StructHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 128));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 128));
 		}
 	}
 
@@ -55,7 +55,7 @@ public class ExtendedStructHandle : StructHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 132));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 132));
 		}
 	}
 
@@ -63,7 +63,7 @@ public class ExtendedStructHandle : StructHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 136));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 136));
 		}
 	}
 
@@ -71,7 +71,7 @@ public class ExtendedStructHandle : StructHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 140));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 140));
 		}
 	}
 
@@ -79,7 +79,7 @@ public class ExtendedStructHandle : StructHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 144));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 144));
 		}
 	}
 
@@ -87,7 +87,7 @@ public class ExtendedStructHandle : StructHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 148));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 148));
 		}
 	}
 
@@ -95,7 +95,7 @@ public class ExtendedStructHandle : StructHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 152));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 152));
 		}
 	}
 
@@ -103,7 +103,7 @@ public class ExtendedStructHandle : StructHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 156));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 156));
 		}
 	}
 
@@ -113,7 +113,7 @@ public class ExtendedStructHandle : StructHandle
 		{
 			// The int at 160 selects the wrapper type. Both branches wrap the same address, and
 			// ChildValue on the result returns this same int.
-			if (*(int*)(void*)((System.IntPtr)this.f() + 160) != 0)
+			if (*(int*)((System.IntPtr)this.f() + 160) != 0)
 			{
 				// The child points into this record (bytes 160 to 183 for a header) rather than
 				// into separate memory. It is usable only while this record is.
@@ -128,12 +128,12 @@ public class ExtendedStructHandle : StructHandle
 		get
 		{
 			// 184 = 160 + 24, just past the span a HeaderHandle reads.
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 184));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 184));
 		}
 	}
 
 	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
-		Module1.d((void*)this.f());
+		Module1.d(this.f());
 	}
 }

@@ -13,7 +13,7 @@ public class HeaderHandle : ChildHandle
 	{
 		get
 		{
-			return *(byte*)(void*)((System.IntPtr)this.n() + 4);
+			return *(byte*)((System.IntPtr)this.n() + 4);
 		}
 	}
 
@@ -21,7 +21,7 @@ public class HeaderHandle : ChildHandle
 	{
 		get
 		{
-			return *(byte*)(void*)((System.IntPtr)this.n() + 5);
+			return *(byte*)((System.IntPtr)this.n() + 5);
 		}
 	}
 
@@ -30,7 +30,7 @@ public class HeaderHandle : ChildHandle
 		get
 		{
 			// Read unsigned, range 0 to 65535. The offset is 2-byte aligned.
-			return *(ushort*)(void*)((System.IntPtr)this.n() + 6);
+			return *(ushort*)((System.IntPtr)this.n() + 6);
 		}
 	}
 
@@ -38,7 +38,7 @@ public class HeaderHandle : ChildHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.n() + 8));
+			return (uint)(*(int*)((System.IntPtr)this.n() + 8));
 		}
 	}
 
@@ -46,7 +46,7 @@ public class HeaderHandle : ChildHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.n() + 12));
+			return (uint)(*(int*)((System.IntPtr)this.n() + 12));
 		}
 	}
 
@@ -54,7 +54,7 @@ public class HeaderHandle : ChildHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.n() + 16));
+			return (uint)(*(int*)((System.IntPtr)this.n() + 16));
 		}
 	}
 
@@ -62,7 +62,7 @@ public class HeaderHandle : ChildHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.n() + 20));
+			return (uint)(*(int*)((System.IntPtr)this.n() + 20));
 		}
 	}
 }

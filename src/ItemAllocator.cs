@@ -18,7 +18,7 @@ public class ItemAllocator
             b7 item;
             uint* buffer = (uint*)Module1.u(4u);
             *buffer = position;
-            IntPtr pointer = new IntPtr((void*)buffer);
+            IntPtr pointer = new IntPtr(buffer);
             item = new b7(pointer, true);
             if (item == null)
                 throw new OutOfMemoryException();

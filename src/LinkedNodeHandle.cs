@@ -8,7 +8,7 @@ public class LinkedNodeHandle : NodeHandle
 	/// </summary>
 	internal override unsafe NodePointer* GetNodePointer()
 	{
-		return (NodePointer*)(void*)this.f();
+		return (NodePointer*)this.f();
 	}
 
 	public override unsafe uint NodeValue10
@@ -17,12 +17,12 @@ public class LinkedNodeHandle : NodeHandle
 		{
 			// Reads f() + 420, which is 4 bytes past NodeHandle's getter at +416 for the same
 			// start.
-			return (uint)(*(int*)(void*)((System.IntPtr)this.f() + 420));
+			return (uint)(*(int*)((System.IntPtr)this.f() + 420));
 		}
 	}
 
 	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
-		Module1.d((void*)this.f());
+		Module1.d(this.f());
 	}
 }

@@ -55,7 +55,7 @@ public partial class NativeRecordHandle : SafeNativeHandle
                 Module1.d(*(int*)((byte*)g() + 0x10));
 
             // destruct the object
-            Module1.e((void*)g());
+            Module1.e(g());
         }
 
         public new void FinalizeHandle()

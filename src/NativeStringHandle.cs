@@ -51,7 +51,7 @@ public partial class NativeStringHandle : SafeNativeHandle
             if(0 != *(int*)data)
                 Module1.d(*(int*)f());
             // destruct the object
-            Module1.e((void*)f());
+            Module1.e(f());
         }
 
         public new void FinalizeHandle() 

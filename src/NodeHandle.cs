@@ -18,7 +18,7 @@ public partial class NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)this.GetNodePointer());
+			return (uint)(*(int*)this.GetNodePointer());
 		}
 	}
 
@@ -26,7 +26,7 @@ public partial class NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetNodePointer() + 4));
+			return (uint)(*(int*)((System.IntPtr)this.GetNodePointer() + 4));
 		}
 	}
 
@@ -34,7 +34,7 @@ public partial class NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetNodePointer() + 168));
+			return (uint)(*(int*)((System.IntPtr)this.GetNodePointer() + 168));
 		}
 	}
 
@@ -42,7 +42,7 @@ public partial class NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetNodePointer() + 252));
+			return (uint)(*(int*)((System.IntPtr)this.GetNodePointer() + 252));
 		}
 	}
 
@@ -50,7 +50,7 @@ public partial class NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetNodePointer() + 316));
+			return (uint)(*(int*)((System.IntPtr)this.GetNodePointer() + 316));
 		}
 	}
 
@@ -58,7 +58,7 @@ public partial class NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetNodePointer() + 360));
+			return (uint)(*(int*)((System.IntPtr)this.GetNodePointer() + 360));
 		}
 	}
 
@@ -66,7 +66,7 @@ public partial class NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetNodePointer() + 364));
+			return (uint)(*(int*)((System.IntPtr)this.GetNodePointer() + 364));
 		}
 	}
 
@@ -74,7 +74,7 @@ public partial class NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetNodePointer() + 368));
+			return (uint)(*(int*)((System.IntPtr)this.GetNodePointer() + 368));
 		}
 	}
 
@@ -82,7 +82,7 @@ public partial class NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetNodePointer() + 412));
+			return (uint)(*(int*)((System.IntPtr)this.GetNodePointer() + 412));
 		}
 	}
 
@@ -90,11 +90,11 @@ public partial class NodeHandle
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetNodePointer() + 416));
+			return (uint)(*(int*)((System.IntPtr)this.GetNodePointer() + 416));
 		}
 		set
 		{
-			*(int*)(void*)((System.IntPtr)this.GetNodePointer() + 416) = (int)value;
+			*(int*)((System.IntPtr)this.GetNodePointer() + 416) = (int)value;
 		}
 	}
 
@@ -102,7 +102,7 @@ public partial class NodeHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.GetNodePointer() + 320));
+			return new string((sbyte*)((System.IntPtr)this.GetNodePointer() + 320));
 		}
 	}
 
@@ -110,7 +110,7 @@ public partial class NodeHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.GetNodePointer() + 340));
+			return new string((sbyte*)((System.IntPtr)this.GetNodePointer() + 340));
 		}
 	}
 
@@ -121,7 +121,7 @@ public partial class NodeHandle
 			// Slot widths are read from the offsets: 80 bytes for NodeText3, NodeText4 and
 			// NodeText5, 20 for NodeText1, NodeText2, NodeText6, NodeText7 and NodeText8, and 40
 			// for NodeText9. Each text plus its zero byte must fit.
-			return new string((sbyte*)(void*)((System.IntPtr)this.GetNodePointer() + 8));
+			return new string((sbyte*)((System.IntPtr)this.GetNodePointer() + 8));
 		}
 	}
 
@@ -129,7 +129,7 @@ public partial class NodeHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.GetNodePointer() + 88));
+			return new string((sbyte*)((System.IntPtr)this.GetNodePointer() + 88));
 		}
 	}
 
@@ -137,7 +137,7 @@ public partial class NodeHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.GetNodePointer() + 172));
+			return new string((sbyte*)((System.IntPtr)this.GetNodePointer() + 172));
 		}
 	}
 
@@ -145,7 +145,7 @@ public partial class NodeHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.GetNodePointer() + 256));
+			return new string((sbyte*)((System.IntPtr)this.GetNodePointer() + 256));
 		}
 	}
 
@@ -153,7 +153,7 @@ public partial class NodeHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.GetNodePointer() + 276));
+			return new string((sbyte*)((System.IntPtr)this.GetNodePointer() + 276));
 		}
 	}
 
@@ -161,7 +161,7 @@ public partial class NodeHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.GetNodePointer() + 296));
+			return new string((sbyte*)((System.IntPtr)this.GetNodePointer() + 296));
 		}
 	}
 
@@ -169,13 +169,13 @@ public partial class NodeHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.GetNodePointer() + 372));
+			return new string((sbyte*)((System.IntPtr)this.GetNodePointer() + 372));
 		}
 	}
 
 	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
 		// Passes f(), the record start, never the shifted node pointer.
-		Module1.d((void*)this.f());
+		Module1.d(this.f());
 	}
 }

@@ -10,7 +10,7 @@ public unsafe class PlainHandle : HandleRoot
     }
     protected override void ReleaseResources(bool disposing)
     {
-        Module1.e((void*)f());
+        Module1.e(f());
     }
     public void ReleaseNow()
     {

@@ -14,16 +14,16 @@ public class PointerHandle : NativeHandleBase
 		// 4294967295.
 		set
 		{
-			*(int*)(void*)this.GetPointerStruct() = (int)value;
+			*(int*)this.GetPointerStruct() = (int)value;
 		}
 		get
 		{
-			return (uint)(*(int*)(void*)this.GetPointerStruct());
+			return (uint)(*(int*)this.GetPointerStruct());
 		}
 	}
 
 	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
-		Module1.d((void*)this.f());
+		Module1.d(this.f());
 	}
 }

@@ -12,7 +12,7 @@ public unsafe class PrimaryHandle : HandleBase
     }
     protected override void ReleaseResources(bool disposing)
     {
-        Module1.e((void*)f());
+        Module1.e(f());
     }
     public void ReleaseNow()
     {

@@ -18,7 +18,7 @@ public class RecordAllocator
             a5 record;
             uint* buffer = (uint*)Module1.u(4u);
             *buffer = index;
-            IntPtr pointer = new IntPtr((void*)buffer);
+            IntPtr pointer = new IntPtr(buffer);
             record = new a5(pointer, true);
             if (record == null)
                 throw new OutOfMemoryException();

@@ -13,7 +13,7 @@ public partial class RecordHandle
 		{
 			// The int bits are reinterpreted rather than range-checked, so a stored -1 reads as
 			// 4294967295.
-			return (uint)(*(int*)(void*)this.o());
+			return (uint)(*(int*)this.o());
 		}
 	}
 
@@ -23,7 +23,7 @@ public partial class RecordHandle
 		{
 			// Text slots are 16 bytes apart (4, 20, 36 ... 148). The read stops only at a zero
 			// byte, so each text and its terminator must fit within its slot.
-			return new string((sbyte*)(void*)((System.IntPtr)this.o() + 4));
+			return new string((sbyte*)((System.IntPtr)this.o() + 4));
 		}
 	}
 
@@ -31,7 +31,7 @@ public partial class RecordHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.o() + 20));
+			return new string((sbyte*)((System.IntPtr)this.o() + 20));
 		}
 	}
 
@@ -39,7 +39,7 @@ public partial class RecordHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.o() + 36));
+			return new string((sbyte*)((System.IntPtr)this.o() + 36));
 		}
 	}
 
@@ -47,7 +47,7 @@ public partial class RecordHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.o() + 52));
+			return new string((sbyte*)((System.IntPtr)this.o() + 52));
 		}
 	}
 
@@ -55,7 +55,7 @@ public partial class RecordHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.o() + 68));
+			return new string((sbyte*)((System.IntPtr)this.o() + 68));
 		}
 	}
 
@@ -63,7 +63,7 @@ public partial class RecordHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.o() + 84));
+			return new string((sbyte*)((System.IntPtr)this.o() + 84));
 		}
 	}
 
@@ -71,7 +71,7 @@ public partial class RecordHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.o() + 100));
+			return new string((sbyte*)((System.IntPtr)this.o() + 100));
 		}
 	}
 
@@ -79,7 +79,7 @@ public partial class RecordHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.o() + 116));
+			return new string((sbyte*)((System.IntPtr)this.o() + 116));
 		}
 	}
 
@@ -87,7 +87,7 @@ public partial class RecordHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.o() + 132));
+			return new string((sbyte*)((System.IntPtr)this.o() + 132));
 		}
 	}
 
@@ -95,7 +95,7 @@ public partial class RecordHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.o() + 148));
+			return new string((sbyte*)((System.IntPtr)this.o() + 148));
 		}
 	}
 
@@ -105,7 +105,7 @@ public partial class RecordHandle
 		{
 			// Bytes 164 to 451 are not exposed. Text resumes at 452, and RecordText12 follows 16
 			// bytes later.
-			return new string((sbyte*)(void*)((System.IntPtr)this.o() + 452));
+			return new string((sbyte*)((System.IntPtr)this.o() + 452));
 		}
 	}
 
@@ -113,12 +113,12 @@ public partial class RecordHandle
 	{
 		get
 		{
-			return new string((sbyte*)(void*)((System.IntPtr)this.o() + 468));
+			return new string((sbyte*)((System.IntPtr)this.o() + 468));
 		}
 	}
 
 	protected override unsafe void ReleaseHandle([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
-		Module1.d((void*)this.o());
+		Module1.d(this.o());
 	}
 }

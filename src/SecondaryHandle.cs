@@ -11,7 +11,7 @@ public unsafe class SecondaryHandle : HandleCore
     }
     protected override void ReleaseResources(bool disposing)
     {
-        Module1.e((void*)f());
+        Module1.e(f());
     }
     public void ReleaseNow()
     {

@@ -19,7 +19,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)this.GetStructPointer());
+			return (uint)(*(int*)this.GetStructPointer());
 		}
 	}
 
@@ -27,7 +27,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 4));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 4));
 		}
 	}
 
@@ -35,7 +35,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 8));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 8));
 		}
 	}
 
@@ -43,7 +43,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 12));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 12));
 		}
 	}
 
@@ -51,7 +51,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 16));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 16));
 		}
 	}
 
@@ -59,7 +59,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 20));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 20));
 		}
 	}
 
@@ -67,7 +67,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 24));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 24));
 		}
 	}
 
@@ -75,7 +75,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 28));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 28));
 		}
 	}
 
@@ -83,7 +83,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 32));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 32));
 		}
 	}
 
@@ -91,7 +91,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 36));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 36));
 		}
 	}
 
@@ -99,7 +99,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 40));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 40));
 		}
 	}
 
@@ -107,7 +107,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 44));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 44));
 		}
 	}
 
@@ -115,7 +115,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 48));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 48));
 		}
 	}
 
@@ -123,7 +123,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 52));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 52));
 		}
 	}
 
@@ -131,7 +131,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 56));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 56));
 		}
 	}
 
@@ -139,7 +139,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 60));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 60));
 		}
 	}
 
@@ -148,7 +148,7 @@ public class StructHandle : NativeHandleBase
 		get
 		{
 			// 8-byte slot covering 64 to 71. The text and its zero byte must fit in 8 bytes.
-			return new string((sbyte*)(void*)((System.IntPtr)this.GetStructPointer() + 64));
+			return new string((sbyte*)((System.IntPtr)this.GetStructPointer() + 64));
 		}
 	}
 
@@ -156,7 +156,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 72));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 72));
 		}
 	}
 
@@ -164,7 +164,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 76));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 76));
 		}
 	}
 
@@ -172,7 +172,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 80));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 80));
 		}
 	}
 
@@ -180,7 +180,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 84));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 84));
 		}
 	}
 
@@ -188,7 +188,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 88));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 88));
 		}
 	}
 
@@ -197,7 +197,7 @@ public class StructHandle : NativeHandleBase
 		get
 		{
 			// Also an 8-byte slot, covering 92 to 99.
-			return new string((sbyte*)(void*)((System.IntPtr)this.GetStructPointer() + 92));
+			return new string((sbyte*)((System.IntPtr)this.GetStructPointer() + 92));
 		}
 	}
 
@@ -205,7 +205,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 100));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 100));
 		}
 	}
 
@@ -213,7 +213,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 104));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 104));
 		}
 	}
 
@@ -221,7 +221,7 @@ public class StructHandle : NativeHandleBase
 	{
 		get
 		{
-			return (uint)(*(int*)(void*)((System.IntPtr)this.GetStructPointer() + 108));
+			return (uint)(*(int*)((System.IntPtr)this.GetStructPointer() + 108));
 		}
 	}
 
@@ -229,6 +229,6 @@ public class StructHandle : NativeHandleBase
 	{
 		// Passes f(), not GetStructPointer(), so the extended variant still hands over its record
 		// start.
-		Module1.d((void*)this.f());
+		Module1.d(this.f());
 	}
 }

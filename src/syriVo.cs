@@ -114,7 +114,7 @@ public partial class ResourceHandle : NativeHandleBase
 	/// </summary>
 	protected unsafe override void ReleaseHandle(Boolean OwnHandle)
 	{
-		Module1.e((void*)GetNativePointer());
+		Module1.e(GetNativePointer());
 	}
 	#endregion
 	#region GenObj.h
@@ -154,7 +154,7 @@ public partial class UnmanagedHandle : NativeHandleBase
 	#region TmcDecl.h
 	protected unsafe override void ReleaseHandle(Boolean OwnHandle)
 	{
-		Module1.e((void*)GetNativePointer());
+		Module1.e(GetNativePointer());
 	}
 	#endregion
 	public void Close()
@@ -184,7 +184,7 @@ public partial class BufferHandle : NativeHandleBase
 	#region TmcDecl.h
 	protected unsafe override void ReleaseHandle(Boolean OwnHandle)
 	{
-		Module1.e((void*)GetNativePointer());
+		Module1.e(GetNativePointer());
 	}
 	#endregion
 	public void Close()
@@ -212,7 +212,7 @@ public partial class NamedHandle : NativeHandleBase
 	#region TmcDecl.h
 	protected unsafe override void ReleaseHandle(Boolean OwnHandle)
 	{
-		Module1.e((void*)GetNativePointer());
+		Module1.e(GetNativePointer());
 	}
 	#endregion
 	public void Close()
@@ -279,7 +279,7 @@ public partial class SurfaceHandle : NativeHandleBase
 	}
 	protected unsafe override void ReleaseHandle(Boolean OwnHandle)
 	{
-		Module1.e((void*)GetNativePointer());
+		Module1.e(GetNativePointer());
 	}
 	#endregion
 	public void Close()

@@ -17,7 +17,7 @@ public partial class PlainHandle2:
 	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
 		// Frees the block that Id reads from, so Id must not be read after release.
-		Module1.e(((void*)(o())));
+		Module1.e(o());
 	}
 	public void ReleaseNow()
 	{
@@ -45,7 +45,7 @@ public partial class SharedHandle:
 	}
 	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
-		Module1.e(((void*)(this.p())));
+		Module1.e(this.p());
 	}
 	public void ReleaseNow()
 	{
@@ -78,7 +78,7 @@ public class HandleRoot:
 	}
 	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
-		Module1.e(((void*)(this.f())));
+		Module1.e(this.f());
 	}
 	public void ReleaseNow()
 	{
@@ -116,7 +116,7 @@ public partial class DataHandle:
 	}
 	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
-		Module1.e(((void*)(this.f())));
+		Module1.e(this.f());
 	}
 	public void ReleaseNow()
 	{
@@ -129,7 +129,7 @@ public partial class RecordHandle:
 {
 	internal override unsafe NativeRecord* GetPointer()
 	{
-		return ((NativeRecord*)(this.f()));
+		return this.f();
 	}
 	public void ReleaseNow()
 	{
@@ -142,7 +142,7 @@ public partial class NodeHandle:
 {
 	internal override unsafe NativeRecord* GetPointer()
 	{
-		return ((NativeRecord*)(this.f()));
+		return this.f();
 	}
 	public void ReleaseNow()
 	{
@@ -169,7 +169,7 @@ public partial class SimpleHandle:
 	}
 	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
-		Module1.e(((void*)(n())));
+		Module1.e(n());
 	}
 	public void ReleaseNow()
 	{
@@ -230,7 +230,7 @@ public class HandleBase:
 	}
 	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
-		Module1.e(((void*)(this.f())));
+		Module1.e(this.f());
 	}
 	public void ReleaseNow()
 	{
@@ -263,7 +263,7 @@ public class HandleCore:
 	}
 	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
-		Module1.e(((void*)(this.f())));
+		Module1.e(this.f());
 	}
 	public void ReleaseNow()
 	{
@@ -413,7 +413,7 @@ public partial class FlaggedHandle:
 	}
 	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
-		Module1.e(((void*)(this.i())));
+		Module1.e(this.i());
 	}
 	public void ReleaseNow()
 	{
@@ -437,7 +437,7 @@ public partial class CountedHandle:
 	}
 	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
-		Module1.e(((void*)(this.i())));
+		Module1.e(this.i());
 	}
 	public void ReleaseNow()
 	{
@@ -512,7 +512,7 @@ public partial class QueueHandle:
 	}
 	protected override unsafe void ReleaseHandle([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool mustFree)
 	{
-		Module1.e(((void*)(this.ac())));
+		Module1.e(this.ac());
 	}
 	public void ReleaseNow()
 	{
