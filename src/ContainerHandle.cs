@@ -1,6 +1,6 @@
 public partial class ContainerHandle : NodeHandle
 {
-	private NodeHandle a;
+	private NodeHandle innerNode;
 	internal override unsafe NodePointer* GetNodePointer()
 	{
 		// The node layout begins at f() + 4, after ContainerValue1 at 0.
@@ -12,15 +12,13 @@ public partial class ContainerHandle : NodeHandle
 		bool flag = false;
 		try
 		{
-			this.a = null;
+			this.innerNode = null;
 			NodeHandle node;
-			System.IntPtr intPtr;
 			ContainerPointer* ptr = (ContainerPointer*)this.f();
 			// The inner NodeHandle wraps the same native memory at f() + 4 as this handle's node
 			// layout. Nothing is copied.
-			intPtr = new System.IntPtr((void*)((System.IntPtr)ptr + 4));
-			node = new NodeHandle(intPtr, false);
-			this.a = node;
+			node = new NodeHandle(new System.IntPtr((void*)((System.IntPtr)ptr + 4)), false);
+			this.innerNode = node;
 			if (null != node)
 			{
 				flag = true;
